@@ -1,0 +1,6 @@
+namespace simplesndvol
+{
+    public class Form1 {
+        public static bool ShouldBeTranslated = true;
+    }
+}
