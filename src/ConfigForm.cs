@@ -55,11 +55,11 @@ namespace simplesndvol
             // defaults to off.
             chkScroll.Checked = reg.GetValue("chkScroll", "1").ToString().Equals("1");
 
-            using (RegistryKey Reg2 = Registry.CurrentUser.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run")) {
+            using (RegistryKey runKey = Registry.CurrentUser.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run")) {
                 // The box is shown checked only when the Run entry matches the current executable
                 // path exactly, so moving the program shows it unchecked.
-                chkAutorun.Checked = ((string) Reg2.GetValue("simplesndvol", "")).Equals(Application.ExecutablePath);
-                Reg2.Close();
+                chkAutorun.Checked = ((string) runKey.GetValue("simplesndvol", "")).Equals(Application.ExecutablePath);
+                runKey.Close();
             }
 
             // Translation happens only for the exact culture name "ru-RU" and only when
@@ -106,15 +106,15 @@ namespace simplesndvol
 
             reg.SetValue("chkScroll", chkScroll.Checked ? "1" : "0");
 
-            using (RegistryKey Reg2 = Registry.CurrentUser.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run")) {
+            using (RegistryKey runKey = Registry.CurrentUser.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run")) {
                 if (chkAutorun.Checked) {
-                    Reg2.SetValue("simplesndvol", Application.ExecutablePath);
+                    runKey.SetValue("simplesndvol", Application.ExecutablePath);
                 } else {
                     // Passing false means that deleting an entry that was never set does nothing
                     // instead of throwing.
-                    Reg2.DeleteValue("simplesndvol", false);
+                    runKey.DeleteValue("simplesndvol", false);
                 }
-                Reg2.Close();
+                runKey.Close();
             }
         }
 
